@@ -14,9 +14,5 @@ namespace Air.Supplier.Common.Entity.Dtos.Models
     /// </summary>
     public class SearchAirticket_PriceDetail
     {
-        public decimal AdultPrice { get; set; }
-        public decimal AdultTax { get; set; }
-        public decimal ChildPrice { get; set; }
-        public decimal ChildTax { get; set; }
     }
 }

@@ -7,6 +7,5 @@ namespace Air.Supplier.Common.Entity.Dtos.SupplierApiSetting
     /// </summary>
     public class CheckBalance_Data
     {
-        public decimal Balance { get; set; }
     }
 }

@@ -3,12 +3,9 @@
 namespace Air.Supplier.Common.Entity.Result
 {
     /// <summary>
-    /// The supplier's result: a success flag, a message and the data, with no helpers.
+    /// The supplier's result type.
     /// </summary>
     public class AirticketsHttpResult<T>
     {
-        public bool IsSuccess { get; set; }
-        public string Message { get; set; }
-        public T Result { get; set; }
     }
 }
